@@ -5,6 +5,19 @@ namespace WindowsHook
     /// </summary>
     internal partial class SR
     {
+        private static System.Globalization.CultureInfo resourceCulture = null;
+
+        /// <summary>
+        ///  Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        internal static System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                return field ??= new System.Resources.ResourceManager("WindowsHook.SR", typeof(SR).Assembly);
+            }
+        }
+
         /// <summary>
         ///  Looks up a localized string similar to DisplayMember property cannot be the same as the ValueMember property..
         /// </summary>
