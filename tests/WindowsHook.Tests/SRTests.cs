@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace WindowsHook.Tests
@@ -11,6 +13,22 @@ namespace WindowsHook.Tests
             Assert.Equal(
                 "The specified range 1, 2 is not a valid date range. Parameter: 3 value: 4",
                 string.Format(SR.MonthCalendarRange, 1, 2, 3, 4));
+        }
+
+        [Fact]
+        public void EveryStringPropertyHasText()
+        {
+            PropertyInfo[] properties = typeof(SR)
+                .GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(property => property.PropertyType == typeof(string))
+                .ToArray();
+
+            Assert.Equal(1292, properties.Length);
+            string[] withoutText = properties
+                .Where(property => string.IsNullOrEmpty((string)property.GetValue(null)))
+                .Select(property => property.Name)
+                .ToArray();
+            Assert.Empty(withoutText);
         }
     }
 }
