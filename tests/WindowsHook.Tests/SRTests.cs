@@ -13,6 +13,10 @@ namespace WindowsHook.Tests
             Assert.Equal(
                 "The specified range 1, 2 is not a valid date range. Parameter: 3 value: 4",
                 string.Format(SR.MonthCalendarRange, 1, 2, 3, 4));
+            foreach (string format in new[] { SR.PropertyGridPropertyValueSelectedFormat, SR.SafeTopLevelCaptionFormat, SR.TextParseFailedFormat })
+            {
+                Assert.Contains("ARG", string.Format(format, "ARG"));
+            }
         }
 
         [Fact]
